@@ -23,6 +23,7 @@ namespace Q3StairGen2 {
             _brushList.Add(b);
         }
         public string Definition() {
+            _strBody = "";
             for (int i = 0; i < (_brushList.Count); i++) { 
                 _strBody += "// brush " + i.ToString() + "\n" + _brushList[i].Definition() + "\n";
             }

@@ -30,7 +30,9 @@ namespace Q3StairGen2.Tests {
 
         [Fact]
         public void StairsDefaultsGiveSixteenCaulkSteps() {
-            string map = _form.BuildStairs().Definition();
+            Map stairs = _form.BuildStairs();
+            string map = stairs.Definition();
+            Assert.Equal(map, stairs.Definition());
             Assert.StartsWith("// entity 0\n{\n\"classname\" \"worldspawn\"\n}\n// entity 1\n{\"classname\" \"func_group\"\n", map);
             Assert.EndsWith("}\n\n}", map);
             Assert.Equal(16, BrushCount(map));
