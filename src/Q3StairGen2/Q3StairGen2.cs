@@ -95,7 +95,7 @@ namespace Q3StairGen2
 			DepthRecalc();
 		}
 		
-		void NumericUpDown1ValueChanged(object sender, EventArgs e)
+		void NumStepHeightValueChanged(object sender, EventArgs e)
 		{
 			DepthRecalc();
 		}
@@ -560,7 +560,7 @@ namespace Q3StairGen2
 			numSpiralID.Maximum = numSpiralOD.Value - 32;
 		}
 		
-		void CheckBox1CheckedChanged(object sender, EventArgs e)
+		void ChkSpiralRailsInnerCheckedChanged(object sender, EventArgs e)
 		{
 			if(!chkSpiralRailsInner.Checked && !chkSpiralRailsOuter.Checked) {
 				rdoSpiralRailsNone.Checked = true;
@@ -835,7 +835,7 @@ namespace Q3StairGen2
 									0,
 									0,
 									0});
-			this.numStepHeight.ValueChanged += new System.EventHandler(this.NumericUpDown1ValueChanged);
+			this.numStepHeight.ValueChanged += new System.EventHandler(this.NumStepHeightValueChanged);
 			// 
 			// rdoBaseSmooth
 			// 
@@ -1131,7 +1131,7 @@ namespace Q3StairGen2
 			this.chkSpiralRailsInner.TabIndex = 7;
 			this.chkSpiralRailsInner.Text = "Inner";
 			this.chkSpiralRailsInner.UseVisualStyleBackColor = true;
-			this.chkSpiralRailsInner.CheckedChanged += new System.EventHandler(this.CheckBox1CheckedChanged);
+			this.chkSpiralRailsInner.CheckedChanged += new System.EventHandler(this.ChkSpiralRailsInnerCheckedChanged);
 			// 
 			// rdoSpiralRailsNone
 			// 
