@@ -364,14 +364,14 @@ namespace Q3StairGen2
 				return tmpMap;
 			}
 			
-			Vector RailHeight = new Vector();
-			RailHeight.X = Origin.X;
-			RailHeight.Y = Origin.Y + int.Parse(txtStairDepth.Text);
-			RailHeight.Z = Origin.Z + (Steps * H);			
+			Vector RailEnd = new Vector();
+			RailEnd.X = Origin.X;
+			RailEnd.Y = Origin.Y + int.Parse(txtStairDepth.Text);
+			RailEnd.Z = Origin.Z + (Steps * H);			
 			
 			if(rdoStairRailsSolid.Checked) {
 				int ThickenBy = 8;
-				int RailHeight2 = 32;
+				int RailHeight = 32;
 				
 				Vector bL, bC, tC, bR;
 				Vector tLR, bCR, tCR, bRR;
@@ -381,23 +381,23 @@ namespace Q3StairGen2
 				bC.X -= ThickenBy;
 				
 				tC = bL;
-				tC.Y += RailHeight.Y;
+				tC.Y += RailEnd.Y;
 				
 				tLR = tC;
 				tLR.X -= ThickenBy;
 				bR = bL;
-				bR.Z += RailHeight2;
+				bR.Z += RailHeight;
 				
 				bCR = bR;
 				bCR.X -= ThickenBy;
 				
 				tCR = tC;
-				tCR.Z += RailHeight.Z + RailHeight2;
+				tCR.Z += RailEnd.Z + RailHeight;
 				bRR = tCR;
 				bRR.X -= ThickenBy;
 				
 				if(!rdoBaseSolid.Checked) {
-					tLR.Z = bRR.Z - RailHeight2;
+					tLR.Z = bRR.Z - RailHeight;
 					tC.Z = tLR.Z;
 					tLR.Z -= (int)numButtHeight.Value;
 					tC.Z = tLR.Z;
@@ -423,37 +423,37 @@ namespace Q3StairGen2
 				
 			} else if(rdoStairRailsBannister.Checked) {
 				int ThickenBy = 8;
-				int BTKH = 4;
-				int RailHeight2 = 48;
+				int RailThickness = 4;
+				int RailHeight = 48;
 				
 				Vector bLR, bCR, tCR, bRR;
 				Vector bL, bC, tC, bR, tR, tRR;
 				bL = Origin;
-				bL.Z += RailHeight2;
+				bL.Z += RailHeight;
 				
 				bC = Origin;
 				bC.X += ThickenBy;
-				bC.Z += RailHeight2;
+				bC.Z += RailHeight;
 				
 				tC = bL;
-				tC.Y += RailHeight.Y;
-				tC.Z += RailHeight.Z;
+				tC.Y += RailEnd.Y;
+				tC.Z += RailEnd.Z;
 				
 				bR = bC;
-				bR.Y += RailHeight.Y;
-				bR.Z += RailHeight.Z;
+				bR.Y += RailEnd.Y;
+				bR.Z += RailEnd.Z;
 				
 				bLR = bL;
-				bLR.Z += BTKH;
+				bLR.Z += RailThickness;
 				
 				bCR = bC;
-				bCR.Z += BTKH;
+				bCR.Z += RailThickness;
 				
 				tCR = tC;
-				tCR.Z += BTKH;
+				tCR.Z += RailThickness;
 				
 				bRR = bR;
-				bRR.Z += BTKH;
+				bRR.Z += RailThickness;
 				
 				Q3Brush b = new Q3Brush();
 				b.AddTris(new Tris(bCR, bLR, tCR));
@@ -497,16 +497,16 @@ namespace Q3StairGen2
 				tC.X += BannisterWidth;
 				
 				bRR = bL;
-				bRR.Z += BTKH * 2;
+				bRR.Z += RailThickness * 2;
 				
 				tRR = tCR;
-				tRR.Z += BTKH * 2;
+				tRR.Z += RailThickness * 2;
 				
 				bR = bC;
-				bR.Z += BTKH * 2;
+				bR.Z += RailThickness * 2;
 				
 				tR = tC;
-				tR.Z += BTKH * 2;
+				tR.Z += RailThickness * 2;
 				
 				b3.AddTris(new Tris(tCR, bL, bC));
 				b3.AddTris(new Tris(bC, bL, bRR));
