@@ -227,9 +227,9 @@ namespace Q3StairGen2 {
                     ColPos.X = IP21.X + ((IP2.X - IP21.X) / 2);
                     ColPos.Y = IP21.Y + ((IP2.Y - IP21.Y) / 2);
                     ColPos.Z = IP21.Z + ((IP2.Z - IP21.Z) / 2);
-                    int ColBrushJRemoval = (ColPos.Z - (_stepH * i));
+                    int ColHeight = (ColPos.Z - (_stepH * i));
                     ColPos.Z = (_stepH * i);
-                    Q3Brush Col = Cube(RailWidth / 2, RailWidth / 2, ColBrushJRemoval , new Vector(-2,-2,0));
+                    Q3Brush Col = Cube(RailWidth / 2, RailWidth / 2, ColHeight , new Vector(-2,-2,0));
                     Res.Add(Col.Translate(ColPos.X, ColPos.Y, ColPos.Z));
                 }
             }
@@ -270,9 +270,9 @@ namespace Q3StairGen2 {
                     ColPos.X = OP21.X + ((OP2.X - OP21.X) / 2);
                     ColPos.Y = OP21.Y + ((OP2.Y - OP21.Y) / 2);
                     ColPos.Z = OP21.Z + ((OP2.Z - OP21.Z) / 2);
-                    int ColBrushJRemoval = (ColPos.Z - (_stepH * i));
+                    int ColHeight = (ColPos.Z - (_stepH * i));
                     ColPos.Z = (_stepH * i);
-                    Q3Brush Col = Cube(RailWidth / 2, RailWidth / 2, ColBrushJRemoval, new Vector(-2, -2, 0));
+                    Q3Brush Col = Cube(RailWidth / 2, RailWidth / 2, ColHeight, new Vector(-2, -2, 0));
                     Res.Add(Col.Translate(ColPos.X, ColPos.Y, ColPos.Z));
                 }
             }
