@@ -156,14 +156,14 @@ namespace Q3StairGen2
 				      (int)numHoleSegments.Value);
 			
 			for (int i = 1; i < lstInner.Count; i++) {
-				Vector tmp1, tmp2;
+				Vector it1, it2;
 				
 				Vector i1 = lstInner[i - 1];
 				Vector i2 = lstInner[i];
-				tmp1 = i1;
-				tmp1.Z += (int)numHoleH.Value;
-				tmp2 = i2;
-				tmp2.Z += (int)numHoleH.Value;
+				it1 = i1;
+				it1.Z += (int)numHoleH.Value;
+				it2 = i2;
+				it2.Z += (int)numHoleH.Value;
 
 				Vector o1, o2;
 				o1 = i1;
@@ -179,12 +179,12 @@ namespace Q3StairGen2
 				Q3Brush b = new Q3Brush();
 				
 				b.AddTris(new Tris(i1, i2, o2));
-				b.AddTris(new Tris(tmp1, ot1, ot2));
+				b.AddTris(new Tris(it1, ot1, ot2));
 				
-				b.AddTris(new Tris(i1, tmp1, tmp2));
-				b.AddTris(new Tris(i2, tmp2, ot2));
+				b.AddTris(new Tris(i1, it1, it2));
+				b.AddTris(new Tris(i2, it2, ot2));
 				b.AddTris(new Tris(o2, ot2, ot1));
-				b.AddTris(new Tris(o1, ot1, tmp1));
+				b.AddTris(new Tris(o1, ot1, it1));
 				
 				tmpM.AddBrush(b);
 			}
@@ -205,33 +205,33 @@ namespace Q3StairGen2
 				      (int)numArcSegments.Value);
 			
 			for (int i = 1; i < lstInner.Count; i++) {
-				Vector tmp1, tmp2;
+				Vector o1, o2;
 				
 				Vector i1 = lstInner[i - 1];
-				tmp1 = lstOuter[i - 1];
+				o1 = lstOuter[i - 1];
 				Vector i2 = lstInner[i];
-				tmp2 = lstOuter[i];
+				o2 = lstOuter[i];
 
-				Vector ii1, iiO1;
-				ii1 = i1;
-				ii1.Z += (int)numArcH.Value;
-				iiO1 = tmp1;
-				iiO1.Z += (int)numArcH.Value;
+				Vector it1, ot1;
+				it1 = i1;
+				it1.Z += (int)numArcH.Value;
+				ot1 = o1;
+				ot1.Z += (int)numArcH.Value;
 
-				Vector ii2, iiO2;
-				ii2 = i2;
-				ii2.Z += (int)numArcH.Value;
-				iiO2 = tmp2;
-				iiO2.Z += (int)numArcH.Value;
+				Vector it2, ot2;
+				it2 = i2;
+				it2.Z += (int)numArcH.Value;
+				ot2 = o2;
+				ot2.Z += (int)numArcH.Value;
 
 				Q3Brush b = new Q3Brush();
-				b.AddTris(new Tris(i1, i2, tmp2));
-				b.AddTris(new Tris(ii1, iiO1, iiO2));
+				b.AddTris(new Tris(i1, i2, o2));
+				b.AddTris(new Tris(it1, ot1, ot2));
 				
-				b.AddTris(new Tris(i1, ii1, ii2));
-				b.AddTris(new Tris(i2, ii2, iiO2));
-				b.AddTris(new Tris(tmp2, iiO2, iiO1));
-				b.AddTris(new Tris(tmp1, iiO1, ii1));
+				b.AddTris(new Tris(i1, it1, it2));
+				b.AddTris(new Tris(i2, it2, ot2));
+				b.AddTris(new Tris(o2, ot2, ot1));
+				b.AddTris(new Tris(o1, ot1, it1));
 				
 				tmpM.AddBrush(b);
 			}
