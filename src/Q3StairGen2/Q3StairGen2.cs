@@ -399,10 +399,10 @@ namespace Q3StairGen2
 				if(!rdoBaseSolid.Checked) {
 					tLR.Z = bRR.Z - RailHeight;
 					tC.Z = tLR.Z;
-					tLR.Z -= (int)numButtHeight.Value;
+					tLR.Z -= B;
 					tC.Z = tLR.Z;
 					
-					bC.Z -= (int)numButtHeight.Value;
+					bC.Z -= B;
 					bL.Z = bC.Z;
 				}
 				
@@ -417,8 +417,7 @@ namespace Q3StairGen2
 				
 				tmpMap.AddBrush(b);
 				
-				Q3Brush b2 = new Q3Brush();
-				b2 = b.Translate(W + ThickenBy, 0, 0);
+				Q3Brush b2 = b.Translate(W + ThickenBy, 0, 0);
 				tmpMap.AddBrush(b2);
 				
 			} else if(rdoStairRailsBannister.Checked) {

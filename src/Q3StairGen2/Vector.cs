@@ -48,16 +48,14 @@ namespace Q3StairGen2 {
         }
 
         public string Definition() {
-            string def = "";
-            def = "( " + _a.X.ToString() + " " + _a.Y.ToString() + " " + _a.Z.ToString() + " ) ";
+            string def = "( " + _a.X.ToString() + " " + _a.Y.ToString() + " " + _a.Z.ToString() + " ) ";
             def = def + "( " + _b.X.ToString() + " " + _b.Y.ToString() + " " + _b.Z.ToString() + " ) ";
             def = def + "( " + _c.X.ToString() + " " + _c.Y.ToString() + " " + _c.Z.ToString() + " ) ";
             return def;
         }
 
         public string CSV() {
-            string def = "";
-            def = _a.X.ToString() + "," + _a.Y.ToString() + "," + _a.Z.ToString() + "\n";
+            string def = _a.X.ToString() + "," + _a.Y.ToString() + "," + _a.Z.ToString() + "\n";
             def = def + _b.X.ToString() + "," + _b.Y.ToString() + "," + _b.Z.ToString() + "\n";
             def = def +  _c.X.ToString() + "," + _c.Y.ToString() + "," + _c.Z.ToString() + "\n";
             return def;
